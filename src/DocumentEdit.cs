@@ -481,8 +481,33 @@ namespace MelneTor
             }
         }
 
+        /// <summary>
+        /// After confirmation, deletes the product row by productID, then reloads the product list.
+        /// Its subjects, problems and conditions go with it through the database's cascade.
+        /// </summary>
         private void btnDelProduct_Click(object sender, EventArgs e)
         {
+            if (MessageBox.Show("تمام زیرمجموعه های این محصول حذف خواهند شد. آیا می خواهید ادامه دهید؟", "حذف", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            {
+                try
+                {
+                    OleDbConnection dbCon = new OleDbConnection(Program.path);
+                    OleDbCommand dbCom = new OleDbCommand();
+
+                    dbCom.Connection = dbCon;
+                    dbCom.CommandText = "DELETE FROM Mahsoolat WHERE MahsoolID=@MahsoolID";
+                    dbCom.Parameters.AddWithValue("@MahsoolID", this.productID);
+                    dbCon.Open();
+                    dbCom.ExecuteNonQuery();
+                    dbCon.Close();
+                    this.txtProduct.Text = "";
+                    this.LoadProductGrid();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message.ToString());
+                }
+            }
         }
 
         /// <summary>

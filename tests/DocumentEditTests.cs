@@ -189,6 +189,7 @@ public class DocumentEditTests : IDisposable
     }
 
     [Theory]
+    [InlineData("Product", "Alpha", "1,1,1,1")]
     [InlineData("Subject", "Install", "2,2,1,1")]
     [InlineData("Problem", "Boot", "2,3,2,2")]
     [InlineData("Condition", "Win7", "2,3,3,3")]
@@ -204,7 +205,7 @@ public class DocumentEditTests : IDisposable
     public void CancelOnADeletePromptDeletesNothing()
     {
         Open();
-        foreach (string level in Levels.Skip(1))
+        foreach (string level in Levels)
             Assert.Equal(1, Answer(DialogResult.Cancel, () => Get<Button>("btnDel" + level).PerformClick()));
         Assert.Equal("2,3,3,4", Counts());
     }
