@@ -300,9 +300,11 @@ namespace MelneTor
                 MessageBox.Show(ex.Message, "خطا");
             }
             this.LoadConditionGrid();
-            
+            if (this.lstCondition.SelectedItems.Count == 0)
+            {
                 this.txtWhy.Enabled = false;
                 this.txtHow.Enabled = false;
+            }
         }
     
         /// <summary>

@@ -134,6 +134,7 @@ public class DocumentEditTests : IDisposable
         Assert.Equal(new[] { "Boot", "Crash" }, Items("lstProblem"));
         Assert.Equal(new[] { "Win7", "Win10" }, Items("lstCondition"));
         Assert.Equal("no library|install library", Shown());
+        Assert.True(Get<TextBox>("txtWhy").Enabled && Get<TextBox>("txtHow").Enabled);
     }
 
     [Fact]
