@@ -170,8 +170,7 @@ namespace MelneTor
 
         /// <summary>
         /// Loads the cause and solution of the selected condition. It matches on the condition text
-        /// alone, not on conditionID. If several rows share that text, the last row read fills the
-        /// boxes.
+        /// and conditionID, so the boxes show the row that btnSabt writes to.
         /// </summary>
         private void LoadWhyHow()
         {
@@ -182,8 +181,9 @@ namespace MelneTor
 
                 OleDbConnection dbCon = new OleDbConnection(Program.path);
                 OleDbCommand dbCom = new OleDbCommand();
-                dbCom.CommandText = "SELECT DocumentCondition.Why, DocumentCondition.How FROM DocumentCondition WHERE DocumentCondition.Condition=@Condition";
+                dbCom.CommandText = "SELECT DocumentCondition.Why, DocumentCondition.How FROM DocumentCondition WHERE DocumentCondition.Condition=@Condition AND DocumentCondition.ID=@ID";
                 dbCom.Parameters.AddWithValue("@Condition", Convert.ToString(this.lstCondition.SelectedItem));
+                dbCom.Parameters.AddWithValue("@ID", this.conditionID);
 
                 dbCom.Connection = dbCon;
                 dbCon.Open();

@@ -128,7 +128,9 @@ public class DocumentEditTests : IDisposable
     [Fact]
     public void OpenShowsTheFirstChainDown()
     {
-        Open();
+        // A condition of another problem with the same text must not fill the boxes.
+        Query(Seed + "INSERT INTO DocumentCondition (ProblemID, Condition, Why, How) VALUES (1, 'Win7', 'other', 'other');");
+        Open(seeded: false);
         Assert.Equal(new[] { "Alpha", "Beta" }, Items("lstProduct"));
         Assert.Equal(new[] { "Install", "Report" }, Items("lstSubject"));
         Assert.Equal(new[] { "Boot", "Crash" }, Items("lstProblem"));
