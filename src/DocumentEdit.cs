@@ -73,6 +73,11 @@ namespace MelneTor
                 this.lstCondition.Items.Clear();
                 this.txtWhy.Text = "";
                 this.txtHow.Text = "";
+                // Clearing a list raises no SelectedIndexChanged, so the keys of the cleared levels
+                // are emptied here until an item is selected again.
+                this.subjectID = "";
+                this.problemID = "";
+                this.conditionID = "";
 
                 OleDbConnection dbCon = new OleDbConnection(Program.path);
                 OleDbCommand dbCom = new OleDbCommand();
@@ -108,6 +113,8 @@ namespace MelneTor
                 this.lstCondition.Items.Clear();
                 this.txtWhy.Text = "";
                 this.txtHow.Text = "";
+                this.problemID = "";
+                this.conditionID = "";
 
                 OleDbConnection dbCon = new OleDbConnection(Program.path);
                 OleDbCommand dbCom = new OleDbCommand();
@@ -146,6 +153,7 @@ namespace MelneTor
                 this.lstCondition.Items.Clear();
                 this.txtWhy.Text = "";
                 this.txtHow.Text = "";
+                this.conditionID = "";
 
                 OleDbConnection dbCon = new OleDbConnection(Program.path);
                 OleDbCommand dbCom = new OleDbCommand();
@@ -403,7 +411,7 @@ namespace MelneTor
         }
 
         /// <summary>
-        /// The new problem goes under subjectID. If no subject was ever selected, that value is "".
+        /// The new problem goes under subjectID. If no subject is selected, that value is "".
         /// </summary>
         private void btnAddProblem_Click(object sender, EventArgs e)
         {

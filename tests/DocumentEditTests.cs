@@ -214,6 +214,24 @@ public class DocumentEditTests : IDisposable
     }
 
     [Fact]
+    public void AddAndSaveUnderAnEmptyListChangeNoOtherRow()
+    {
+        Open();
+        Get<TextBox>("txtProduct").Text = "Gamma";
+        Get<Button>("btnAddProduct").PerformClick();
+        Choose("lstProduct", 2);
+        Get<TextBox>("txtProblem").Text = "Orphan";
+        Assert.Equal(1, Answer(DialogResult.OK, () => Get<Button>("btnAddProblem").PerformClick()));
+        Choose("lstProduct", 0);
+        Choose("lstSubject", 1);
+        Get<TextBox>("txtCondition").Text = "Orphan";
+        Assert.Equal(1, Answer(DialogResult.OK, () => Get<Button>("btnAddCondition").PerformClick()));
+        Get<Button>("btnSabt").PerformClick();
+        Assert.Equal("3,3,3,4", Counts());
+        Assert.Equal("4", Query("SELECT COUNT(*) FROM DocumentCondition WHERE Why <> ''"));
+    }
+
+    [Fact]
     public void EmptyDatabaseOpensEmptyAndRefusesASubjectWithoutProduct()
     {
         Open(seeded: false);
